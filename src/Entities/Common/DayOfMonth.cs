@@ -1,0 +1,48 @@
+using System;
+
+namespace Communication.Domain.Entities.Common
+{
+    /// <summary>
+    /// One record per day of the month, ordered by SeqNo and tagged with an optional role type.
+    /// </summary>
+    public class DayOfMonth : BaseEntity
+
+    {
+        public int SeqNo { get; set; }
+
+        public Guid? LingoNameId { get; set; }
+        public LingoName LingoName { get; set; }
+
+        public string NameDetail { get; set; }
+
+        /// <summary>
+        /// Plain int with no range check, so any value is accepted here.
+        /// </summary>
+        public int DayNumber { get; set; }
+
+        public string ExtendedDataRecord { get; set; }
+
+        public string UiColor { get; set; }
+        public string UiTextColor { get; set; }
+
+
+        public Guid? IConBuilderId { get; set; }
+        public IConBuilder IConBuilder { get; set; }
+
+        public Guid? RoleTypeId { get; set; }
+        public RoleType RoleType { get; set; }
+
+
+        public bool? IsApproved { get; set; }
+
+        public bool IsDefault { get; set; }
+
+        public bool IsLock { get; set; }
+        public bool IsBin { get; set; }
+ /// <summary>
+ /// Fixed default key that differs from the keys of the other calendar records.
+ /// </summary>
+ public int ConsentKey { get; set; } = 148750;
+    
+    }
+}

@@ -1,0 +1,48 @@
+using System;
+
+namespace Communication.Domain.Entities.Common
+{
+    /// <summary>
+    /// One record per day of the year, with the same shape as DayOfMonth and DayOfWeek.
+    /// </summary>
+    public class DayOfYear : BaseEntity
+
+    {
+        public int SeqNo { get; set; }
+
+        public Guid? LingoNameId { get; set; }
+        public LingoName LingoName { get; set; }
+
+        public string NameDetail { get; set; }
+
+        /// <summary>
+        /// No range is enforced here, so leap-day handling is left to callers.
+        /// </summary>
+        public int DayNumber { get; set; }
+
+        public string ExtendedDataRecord { get; set; }
+
+        public string UiColor { get; set; }
+        public string UiTextColor { get; set; }
+
+
+        public Guid? IConBuilderId { get; set; }
+        public IConBuilder IConBuilder { get; set; }
+
+        public Guid? RoleTypeId { get; set; }
+        public RoleType RoleType { get; set; }
+
+
+        public bool? IsApproved { get; set; }
+
+        public bool IsDefault { get; set; }
+
+        public bool IsLock { get; set; }
+        public bool IsBin { get; set; }
+ /// <summary>
+ /// Fixed default key set on every new instance.
+ /// </summary>
+ public int ConsentKey { get; set; } = 148243;
+
+    }
+}

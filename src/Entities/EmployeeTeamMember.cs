@@ -1,0 +1,64 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+using Communication.Domain.Entities.Common;
+
+namespace Communication.Domain.Entities
+{
+    /// <summary>
+    /// One employee's place in a team over an optional time window.
+    /// </summary>
+    public class EmployeeTeamMember : BaseEntity
+    {
+        public Guid? SubCategoryId { get; set; }
+        public SubCategory SubCategory { get; set; }
+        public Guid? LocationId { get; set; }
+        public Location  Location { get; set; }
+        public int SeqNo { get; set; }
+        public Guid? LingoNameId { get; set; }
+        public LingoName LingoName { get; set; }
+        /// <summary>
+        /// No check that the start comes before the end; a null end can be read as open-ended
+        /// membership.
+        /// </summary>
+        public DateTime? StartDateTime { get; set; }
+        public DateTime? EndDateTime { get; set; }
+        /// <summary>
+        /// Required keys; if left unset they default to Guid.Empty, not null.
+        /// </summary>
+        public Guid EmployerId { get; set; }
+        public Employer Employer { get; set; }
+        public Guid EmployeeTeamId { get; set; }
+        public EmployeeTeam EmployeeTeam { get; set; }
+        /// <summary>
+        /// Nullable even though it names the member, so a row can exist without an employee
+        /// attached.
+        /// </summary>
+        public Guid? EmployeeId { get; set; }
+        public Employee Employee { get; set; }
+        public string ExtendedDataRecord { get; set; }        
+        public string UiColor { get; set; }
+        public string UiTextColor { get; set; }
+        public Guid? IConBuilderId { get; set; }
+        public IConBuilder IConBuilder { get; set; }
+        public Guid? ApprovedByEmployeeId { get; set; }
+        public Employee ApprovedByEmployee { get; set; }
+        public bool? IsApproved { get; set; }
+        public bool IsDefault { get; set; }
+        public bool IsLock { get; set; }
+        public bool IsBin { get; set; }
+        public int ChangeId { get; set; }
+        public int SyncId { get; set; }
+        public bool IsBroadcast { get; set; }
+        public bool IsDownload { get; set; }
+        public Guid? EnteredByEmployeeId { get; set; }
+        public Employee EnteredByEmployee { get; set; }
+        public DateTime? EnteredDate { get; set; }
+        public Guid? UpDatedByEmployeeId { get; set; }
+        public Employee UpDatedByEmployee { get; set; }
+        public DateTime? UpdatedDate { get; set; }
+        
+        // Properties for Consent
+
+        public int ConsentKey { get; set; } = 153675;
+    }
+}
