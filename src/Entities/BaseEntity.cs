@@ -7,7 +7,7 @@ namespace Communication.Domain.Entities
     /// Fields in a stored document that have no matching property are skipped on read instead of
     /// causing an error.
     /// </summary>
-    [BsonIgnoreExtraElements]
+    [BsonIgnoreExtraElements(Inherited = true)]
     public abstract class BaseEntity
     {
         /// <summary>

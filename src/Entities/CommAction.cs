@@ -42,10 +42,10 @@ namespace Communication.Domain.Entities
         public bool IsDefault { get; set; }
         public bool IsLock { get; set; }
         /// <summary>
-        /// This hides BaseEntity.IsBin instead of overriding it. Code that holds the object as a
-        /// BaseEntity reads and writes the base property, which is a separate value.
+        /// Overrides BaseEntity.IsBin, so code that holds the object as a BaseEntity reads and
+        /// writes this same value.
         /// </summary>
-        public new bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
         /// <summary>
         /// Set by the initializer, and callers can overwrite it through the public setter.
         /// </summary>

@@ -48,10 +48,10 @@ namespace Communication.Domain.Entities
         public bool IsDefault { get; set; }
         public bool IsLock { get; set; }
         /// <summary>
-        /// Hides the base IsBin. Through a BaseEntity reference the base value is used instead of
-        /// this one.
+        /// Overrides BaseEntity.IsBin, so code that holds the object as a BaseEntity reads and
+        /// writes this same value.
         /// </summary>
-        public new bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
         /// <summary>
         /// Set by the initializer, and callers can overwrite it through the public setter.
         /// </summary>

@@ -48,10 +48,10 @@ namespace Communication.Domain.Entities
         public bool IsDefault { get; set; }
         public bool IsLock { get; set; }
         /// <summary>
-        /// Hides the base IsBin. Access through a BaseEntity reference reaches a different
-        /// property.
+        /// Overrides BaseEntity.IsBin, so code that holds the object as a BaseEntity reads and
+        /// writes this same value.
         /// </summary>
-        public new bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
         /// <summary>
         /// Set by the initializer, and it can be replaced because the setter is public.
         /// </summary>

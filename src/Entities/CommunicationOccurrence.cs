@@ -110,7 +110,7 @@ namespace Communication.Domain.Entities
         // LOCK and BIN Flags used throughout our application design
         public bool IsDefault { get; set; }
         public bool IsLock { get; set; }
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
 
         // This pair of fields are updated by a trigger and are used to order entities based
         // on user sequential data entry of then and not by the entity key  

@@ -46,7 +46,7 @@ namespace Communication.Domain.Entities
         public bool? IsApproved { get; set; }
         public bool IsDefault { get; set; }
         public bool IsLock { get; set; }
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
         public int ChangeId { get; set; }
         public int SyncId { get; set; }
         public bool IsBroadcast { get; set; }

@@ -84,7 +84,7 @@ namespace Communication.Domain.Entities
         public bool? IsApproved { get; set; }
         public bool IsDefault { get; set; }
         public bool IsLock { get; set; }
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
         /// <summary>
         /// ChangeId and SyncId are plain ints that start at 0 on a new instance.
         /// </summary>

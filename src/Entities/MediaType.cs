@@ -45,7 +45,7 @@ namespace Communication.Domain.Entities
         public bool IsLoginEmail { get; set; }
         public bool IsDefault { get; set; }
         public bool IsLock { get; set; }
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
         public int ChangeId { get; set; }
         public int SyncId { get; set; }
         public bool IsBroadcast { get; set; }

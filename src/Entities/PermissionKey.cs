@@ -69,7 +69,7 @@ namespace Communication.Domain.Entities
         public bool IsView { get; set; }
         public PrivacyPolicy PrivacyPolicy { get; set; }
         public RoleType RoleType { get; set; }
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
         public Guid? EnteredByEmployeeId { get; set; }
         public Employee EnteredByEmployee { get; set; }
         public Guid? EnteredByUserId { get; set; }

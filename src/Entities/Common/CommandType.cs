@@ -41,7 +41,7 @@ namespace Communication.Domain.Entities.Common
         /// IsLock and IsBin are independent of approval state.
         /// </summary>
         public bool IsLock { get; set; }
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
         /// <summary>
         /// Per-type default consent number.
         /// </summary>

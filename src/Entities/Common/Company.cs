@@ -60,7 +60,7 @@ namespace Communication.Domain.Entities.Common
         public bool? IsApproved { get; set; }
         public bool IsDefault { get; set; }
         public bool IsLock { get; set; }
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
         /// <summary>
         /// Per-type default consent number.
         /// </summary>

@@ -38,7 +38,7 @@ namespace Communication.Domain.Entities.Common
         public bool? IsApproved { get; set; }
         public bool IsDefault { get; set; }
         public bool IsLock { get; set; }
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
         /// <summary>
         /// Non-nullable, unlike UpdatedDate elsewhere; unset reads as DateTime.MinValue.
         /// </summary>

@@ -38,7 +38,7 @@ namespace Communication.Domain.Entities.Common
         public bool IsDefault { get; set; }
 
         public bool IsLock { get; set; }
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
  /// <summary>
  /// Every new instance starts with this fixed key unless a caller overwrites it.
  /// </summary>

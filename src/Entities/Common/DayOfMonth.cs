@@ -38,7 +38,7 @@ namespace Communication.Domain.Entities.Common
         public bool IsDefault { get; set; }
 
         public bool IsLock { get; set; }
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
  /// <summary>
  /// Fixed default key that differs from the keys of the other calendar records.
  /// </summary>

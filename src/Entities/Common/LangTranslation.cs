@@ -22,7 +22,7 @@ namespace Communication.Domain.Entities.Common
         public bool IsDefault { get; set; }
 
         public bool IsLock { get; set; }
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
         /// <summary>
         /// Set independently of the per-language columns; nothing here keeps it in step with them.
         /// </summary>

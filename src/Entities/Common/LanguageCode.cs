@@ -31,7 +31,7 @@ namespace Communication.Domain.Entities.Common
         public bool IsDefault { get; set; }
 
         public bool IsLock { get; set; }
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
 
         /// <summary>
         /// Holds both three-letter variants, B and T, because some languages have two different

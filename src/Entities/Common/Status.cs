@@ -66,7 +66,7 @@ namespace Communication.Domain.Entities.Common
         public bool IsDefault { get; set; }
 
         public bool IsLock { get; set; }
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
  /// <summary>
  /// Fixed default key set on every new instance.
  /// </summary>

@@ -84,7 +84,7 @@ namespace Communication.Domain.Entities.Common
         /// <summary>
         /// The recycle flag is kept separately from IsLock and IsDefault.
         /// </summary>
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
         /// <summary>
         /// Each new instance starts with this fixed per-type value unless it is overwritten.
         /// </summary>

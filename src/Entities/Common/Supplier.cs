@@ -43,7 +43,7 @@ namespace Communication.Domain.Entities.Common
         public bool? IsApproved { get; set; }
         public bool IsDefault { get; set; }
         public bool IsLock { get; set; }
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
         /// <summary>
         /// Fixed per-type default given to every new instance.
         /// </summary>

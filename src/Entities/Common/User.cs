@@ -39,7 +39,7 @@ namespace Communication.Domain.Entities.Common
         public bool IsHandyUser { get; set; }
         public bool IsDefault { get; set; }
         public bool IsLock { get; set; }
-        public bool IsBin { get; set; }
+        public override bool IsBin { get; set; }
         /// <summary>
         /// LoginEmail, UserName and LoginMobile are plain strings. Nothing in this type enforces
         /// that they are unique.
