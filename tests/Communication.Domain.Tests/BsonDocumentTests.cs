@@ -64,6 +64,26 @@ namespace Communication.Domain.Tests
         }
 
         [Fact]
+        public void CommActionStatusKeepsTheBinFlagsOfItsActionAndStatus()
+        {
+            var action = new CommAction { UiColor = "#00ff00" };
+            var status = new CommStatus { MediaStatus = "Read" };
+            ((BaseEntity)action).IsBin = true;
+            ((BaseEntity)status).IsBin = true;
+            var link = new CommActionStatus { CommAction = action, CommStatus = status };
+
+            var doc = link.ToBsonDocument();
+            var read = BsonSerializer.Deserialize<CommActionStatus>(doc);
+
+            Assert.True(doc["CommAction"]["IsBin"].AsBoolean);
+            Assert.True(doc["CommStatus"]["IsBin"].AsBoolean);
+            Assert.True(read.CommAction.IsBin);
+            Assert.True(read.CommStatus.IsBin);
+            Assert.Equal("#00ff00", read.CommAction.UiColor);
+            Assert.Equal("Read", read.CommStatus.MediaStatus);
+        }
+
+        [Fact]
         public void StoredDocumentWithIdAndUnknownFieldIsReadBack()
         {
             var iconId = Guid.NewGuid();
